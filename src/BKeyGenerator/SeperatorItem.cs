@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace BKeyGenerator
 {
-    internal struct SeperatorItem
+    internal class SeperatorItem
     {
         #region Variables
 
