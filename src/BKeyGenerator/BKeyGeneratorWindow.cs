@@ -1082,8 +1082,8 @@ namespace BKeyGenerator {
 
             if (Settings.Default.SaveWinRect) {
                 Rectangle rc = Settings.Default.WinRect;
-                // Negative positions are clamped to 0 and the size to the primary screen. rc is
-                // only adjusted here and not applied to the form.
+                // Negative positions are clamped to 0 and the size to the primary screen before
+                // the stored bounds are applied to the form.
                 if (rc.X < 0) { rc.X = 0; }
                 if (rc.Y < 0) { rc.Y = 0; }
 
@@ -1094,15 +1094,16 @@ namespace BKeyGenerator {
                 if (rc.Height > Screen.PrimaryScreen.Bounds.Height) {
                     rc.Height = Screen.PrimaryScreen.Bounds.Height;
                 }
-
-                // Zuletzt geöffnete Datei öffnen
-                if (File.Exists(Settings.Default.LastFileName)) {
-                    BKeyList.Load(this.lsvMainList);
-                    this.SetFormCaption();
-                }
+                this.Bounds = rc;
             }
 
             #endregion
+
+            // Zuletzt geöffnete Datei öffnen
+            if (Settings.Default.UseFileName && File.Exists(Settings.Default.LastFileName)) {
+                BKeyList.Load(this.lsvMainList);
+                this.SetFormCaption();
+            }
 
             this.SetMenu();
         }
@@ -1172,6 +1173,11 @@ namespace BKeyGenerator {
         /// Speichert eine Aufzeichnung.
         /// </summary>
         private void menSave_Click(object sender, EventArgs e) {
+            // A list without a file name yet is saved under a name the user enters.
+            if (String.IsNullOrEmpty(Settings.Default.LastFileName)) {
+                this.menSaveAs_Click(sender, e);
+                return;
+            }
             // BKeyList.Save gets no file name here, only the list view.
             BKeyList.Save(this.lsvMainList);
             this.SetFormCaption();
@@ -1216,9 +1222,7 @@ namespace BKeyGenerator {
         /// Nimmt den Textinhalt mit Schlüssel in die Liste auf.
         /// </summary>
         private void menAdopt_Click(object sender, EventArgs e) {
-            // Unlike the other handlers the text is not trimmed here, so leading and trailing
-            // blanks become part of the stored entry and its key.
-            String text = this.txtText.Text;
+            String text = this.txtText.Text.Trim();
             if (text != "") {
                 BKeyItemType type = this.CurrentKeyType;
                 BKeyCryptoType crype = this.CurrentMethodType;
@@ -1347,12 +1351,10 @@ namespace BKeyGenerator {
         /// Sendet den aktuellen Schlüssel per Email.
         /// </summary>
         private void menSend_Click(object sender, EventArgs e) {
-            ListViewItem item = this.lsvMainList.FocusedItem;
-            if (item != null) {
+            String text = this.txtText.Text.Trim();
+            if (text != "") {
                 EMail mail = new EMail();
-                // This sends the key stored in the focused row's third column, not the key
-                // currently shown in txtKey.
-                EmailDialog dlg = new EmailDialog(mail, item.SubItems[2].Text);
+                EmailDialog dlg = new EmailDialog(mail, Crypting.GetKey(text, this.CurrentKeyType, this.CurrentMethodType));
                 if (dlg.ShowDialog(this) == DialogResult.OK) {
                     mail.Send();
                 }

@@ -27,7 +27,7 @@ namespace BKeyGenerator
 		/// <summary>
 		/// Reads the file named in the settings. A first line without "&lt;?xml" means the plain
 		/// format, one "Type=Key" per line, always hashed with MD5; lines with no "=" or more than
-		/// one are skipped. In that case the list is not cleared first.
+		/// one are skipped.
 		/// </summary>
 		internal static void Load(ListView list)
 		{
@@ -42,6 +42,7 @@ namespace BKeyGenerator
 					string[] old = null;
 					if (line.StartsWith("<?xml", true, null) == false)
 					{
+						list.Items.Clear();
 						while (line != null)
 						{
 							old = line.Split('=');

@@ -455,21 +455,6 @@ namespace BKeyGenerator
             this.cmbHexSeparator.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbHexSeparator.FormattingEnabled = true;
             this.hlpOptions.SetHelpString(this.cmbHexSeparator, "Wählen Sie hier ein Trennzeichen aus der Liste aus.");
-            this.cmbHexSeparator.Items.AddRange(new object[] {
-            "   <Leerzeichen>",
-            ".  <Punkt>",
-            ",  <Komma>",
-            ";  <Semikolon>",
-            ":  <Doppelpunkt>",
-            "-  <Minus>",
-            "_  <Unterstrich>",
-            "#  <Raute>",
-            "+  <Plus>",
-            "~  <Tilde>",
-            "*  <Stern>",
-            "/  <Schrägstrich>",
-            "\\  <Umgedrehter Schrägstrich>",
-            "^  <Hoch>"});
             this.cmbHexSeparator.Location = new System.Drawing.Point(112, 75);
             this.cmbHexSeparator.Name = "cmbHexSeparator";
             this.hlpOptions.SetShowHelp(this.cmbHexSeparator, true);
