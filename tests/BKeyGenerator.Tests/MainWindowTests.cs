@@ -313,6 +313,24 @@ namespace BKeyGenerator.Tests
         }
 
         [Test]
+        public void Job16_SettingsLast_UnchangedSettingsSurviveClosing()
+        {
+            // As at the first start: no settings file, every value its default.
+            string data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            foreach (string file in Directory.GetFiles(data, "user.config", SearchOption.AllDirectories))
+                if (file.Contains("BKeyGenerator.Tests"))
+                    File.Delete(file);
+            Settings.Default.Reload();
+            string password = Settings.Default.AESPassword;
+            _window.Close();
+
+            Settings.Default.Reload();
+            Assert.AreEqual("-", Settings.Default.HexSeparator);
+            Assert.AreEqual(password, Settings.Default.AESPassword);
+            Assert.AreEqual(4m, Settings.Default.NumDistanceSeparator);
+        }
+
+        [Test]
         public void Job16_SettingsLast_LastFileOpensWithUseFileName()
         {
             _window.Dispose();
