@@ -10,8 +10,8 @@ using NUnit.Framework;
 namespace BKeyGenerator.Tests
 {
     /// <summary>
-    /// Reaches the forms' private controls and handlers, as their events do, answers the modal
-    /// dialogs they open, and starts every test from the default settings in a fresh folder.
+    /// Reaches the forms' private controls, answers the modal dialogs they open, and starts
+    /// every test from the default settings in a fresh folder.
     /// </summary>
     public abstract class FormTest
     {
@@ -40,11 +40,6 @@ namespace BKeyGenerator.Tests
             return (T)owner.GetType().GetField(name, Private).GetValue(owner);
         }
 
-        protected static object Call(object owner, string name, params object[] args)
-        {
-            return owner.GetType().GetMethod(name, Private).Invoke(owner, args);
-        }
-
         /// <summary>
         /// Hands the next modal dialog to <paramref name="answer"/>, which must close it.
         /// </summary>
@@ -67,17 +62,12 @@ namespace BKeyGenerator.Tests
         }
 
         /// <summary>
-        /// Answers the next file dialog with <paramref name="path"/>, or cancels it for null.
+        /// Answers the next file dialog with <paramref name="path"/>.
         /// </summary>
         protected void OnFileDialog(string path)
         {
             OnDialog(delegate(Form dialog)
             {
-                if (path == null)
-                {
-                    dialog.DialogResult = DialogResult.Cancel;
-                    return;
-                }
                 foreach (Control control in dialog.Controls)
                     if (control.GetType() == typeof(ComboBox) && ((ComboBox)control).DropDownStyle == ComboBoxStyle.DropDown)
                         control.Text = path;
