@@ -1104,6 +1104,10 @@ namespace BKeyGenerator {
                 BKeyList.Load(this.lsvMainList);
                 this.SetFormCaption();
             }
+            else {
+                // Die Liste beginnt ohne Dateinamen wie nach menNew_Click.
+                Settings.Default.LastFileName = "";
+            }
 
             this.SetMenu();
         }
@@ -1356,7 +1360,12 @@ namespace BKeyGenerator {
                 EMail mail = new EMail();
                 EmailDialog dlg = new EmailDialog(mail, Crypting.GetKey(text, this.CurrentKeyType, this.CurrentMethodType));
                 if (dlg.ShowDialog(this) == DialogResult.OK) {
-                    mail.Send();
+                    try {
+                        mail.Send();
+                    }
+                    catch (Exception ex) {
+                        Program.ErrBox(ex.Message);
+                    }
                 }
             }
         }

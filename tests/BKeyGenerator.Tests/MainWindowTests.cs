@@ -226,13 +226,19 @@ namespace BKeyGenerator.Tests
         [Test]
         public void Job11_Save_WithoutFileNameAsksForOne()
         {
+            // A start that does not reopen the last file begins an unnamed list.
+            _window.Dispose();
+            string old = Settings.Default.LastFileName = WriteFile("alt.bkg", AbcList);
+            _window = new BKeyGeneratorWindow();
+            _window.Show();
             string path = Path.Combine(Folder, "neu.bkg");
-            Adopt("abc");
+            Adopt("xyz");
 
             OnFileDialog(path);
             Menu("menSave").PerformClick();
 
-            StringAssert.Contains("<Key>abc</Key>", File.ReadAllText(path));
+            StringAssert.Contains("<Key>xyz</Key>", File.ReadAllText(path));
+            Assert.AreEqual(AbcList, File.ReadAllText(old));
             Assert.AreEqual(path, Settings.Default.LastFileName);
             Assert.AreEqual("neu - BKeyGenerator", _window.Text);
             Assert.IsFalse(Menu("menSave").Enabled);
@@ -278,6 +284,27 @@ namespace BKeyGenerator.Tests
                 OnDialog(delegate(Form mail) { Field<Toolbox.BButton>(mail, "btnOK").PerformClick(); });
                 Menu("menSend").PerformClick();
             }));
+        }
+
+        [Test]
+        public void Job14_Send_ShowsErrorOfSendingAndGoesOn()
+        {
+            Adopt("abc");
+            string message = null;
+
+            OnDialog(delegate(Form mail)
+            {
+                OnDialog(delegate(Form error)
+                {
+                    message = Field<string>(error, "msgbox_text");
+                    error.DialogResult = DialogResult.OK;
+                });
+                Field<Toolbox.BButton>(mail, "btnOK").PerformClick();
+            });
+            Menu("menSend").PerformClick();
+
+            Assert.AreEqual("Es muß mindestens eine Adresse vorhanden sein!", message);
+            Assert.AreEqual(1, List.Items.Count);
         }
 
         [Test]
