@@ -1054,9 +1054,9 @@ namespace BKeyGenerator {
                         }
                     case DialogResult.Yes: {
                             this.menSaveAs_Click(this.menSaveAs, EventArgs.Empty);
-                            // menSaveAs_Click clears _isUpdated only when the dialog is confirmed.
-                            // If the user cancels the file dialog, this returns false and the
-                            // caller aborts.
+                            // menSaveAs_Click clears _isUpdated only when the list was written.
+                            // If the user cancels the file dialog or saving fails, this returns
+                            // false and the caller aborts.
                             return !this._isUpdated;
                         }
                     // Cancel, or closing the message box, stops the caller's action.
@@ -1116,6 +1116,11 @@ namespace BKeyGenerator {
         /// Wird beim Schließen des Programms aufgerufen.
         /// </summary>
         private void frmBKeyGenerator_FormClosing(object sender, FormClosingEventArgs e) {
+            // Jedes Schließen, auch über die Titelleiste, fragt nach ungespeicherten Änderungen.
+            if (!this.SaveFirst()) {
+                e.Cancel = true;
+                return;
+            }
             if (Settings.Default.SaveWinRect) {
                 // Bounds are stored before Save so the next start can restore them. Other
                 // settings, such as LastFileName, are persisted here too.
@@ -1182,11 +1187,11 @@ namespace BKeyGenerator {
                 this.menSaveAs_Click(sender, e);
                 return;
             }
-            // BKeyList.Save gets no file name here, only the list view.
-            BKeyList.Save(this.lsvMainList);
+            // BKeyList.Save gets no file name here, only the list view. Only a list that was
+            // written counts as unchanged.
+            this._isUpdated = !BKeyList.Save(this.lsvMainList);
             this.SetFormCaption();
 
-            this._isUpdated = false;
             this.SetMenu();
         }
 
@@ -1205,10 +1210,8 @@ namespace BKeyGenerator {
             if (dlg.ShowDialog(this) == DialogResult.OK) {
                 // The new path is stored first, for the same reason as in menOpen_Click.
                 Settings.Default.LastFileName = dlg.FileName;
-                BKeyList.Save(this.lsvMainList);
+                this._isUpdated = !BKeyList.Save(this.lsvMainList);
                 this.SetFormCaption();
-
-                this._isUpdated = false;
             }
             this.SetMenu();
         }
@@ -1217,9 +1220,8 @@ namespace BKeyGenerator {
         /// Beendet das Programm.
         /// </summary>
         private void menClose_Click(object sender, EventArgs e) {
-            if (this.SaveFirst()) {
-                this.Close();
-            }
+            // Die Frage nach ungespeicherten Änderungen stellt frmBKeyGenerator_FormClosing.
+            this.Close();
         }
 
         /// <summary>
@@ -1367,6 +1369,7 @@ namespace BKeyGenerator {
                         Program.ErrBox(ex.Message);
                     }
                 }
+                dlg.Dispose();
             }
         }
 
@@ -1394,6 +1397,7 @@ namespace BKeyGenerator {
                 this._isUpdated = true;
                 this.SetMenu();
             }
+            dlg.Dispose();
         }
 
         /// <summary>

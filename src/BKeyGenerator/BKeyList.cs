@@ -123,9 +123,9 @@ namespace BKeyGenerator
 			try
 			{
 				string dir = Path.GetDirectoryName(path);
-				// GetDirectoryName gives an empty string for a bare file name, and CreateDirectory
-				// would then throw.
-				if (!Directory.Exists(dir)) Directory.CreateDirectory(dir);
+				// GetDirectoryName gives an empty string for a bare file name, which is then written
+				// to the working folder.
+				if (!String.IsNullOrEmpty(dir) && !Directory.Exists(dir)) Directory.CreateDirectory(dir);
 				using (StreamWriter xmlwrite = new StreamWriter(path, false, Encoding.UTF8))
 				{
 					xmlwrite.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");

@@ -93,6 +93,7 @@ namespace BKeyGenerator
 		{
 			string[,] vals = {
 				{ "%", "%25" },
+				{ "&", "%26" },
 				{ "\n", "%0A" },
 				{ "\r", "%0D" },
 				{ " ", "%20" },

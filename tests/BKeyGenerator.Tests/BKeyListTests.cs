@@ -68,6 +68,25 @@ namespace BKeyGenerator.Tests
         }
 
         [Test]
+        public void SaveToBareFileNameWritesIntoWorkingFolder()
+        {
+            string before = System.Environment.CurrentDirectory;
+            System.Environment.CurrentDirectory = Folder;
+            Settings.Default.LastFileName = "liste.bkg";
+            // An error box of Save is answered, so a failing save can't hang the run.
+            OnDialog(delegate(Form error) { error.DialogResult = DialogResult.OK; });
+            try
+            {
+                Assert.IsTrue(BKeyList.Save(_list));
+            }
+            finally
+            {
+                System.Environment.CurrentDirectory = before;
+            }
+            StringAssert.Contains("<Key>alt</Key>", File.ReadAllText(Path.Combine(Folder, "liste.bkg")));
+        }
+
+        [Test]
         public void SaveWithoutFileNameWritesNothing()
         {
             Settings.Default.LastFileName = "";

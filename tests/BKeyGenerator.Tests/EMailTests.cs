@@ -14,11 +14,11 @@ namespace BKeyGenerator.Tests
             mail.Addresses.Add("c@d.de");
             mail.CCs.Add("e@f.de");
             mail.BCCs.Add("g@h.de", "Öse");
-            mail.Subject = "100% sicher?";
+            mail.Subject = "100% sicher & gut?";
             mail.Body = "Zeile\r\n<Schlüssel>";
 
             Assert.IsTrue(RunsUri("mailto:Max%20M%FCller%20%3Ca@b.de%3E,c@d.de?cc=e@f.de&bcc=%D6se%20%3Cg@h.de%3E"
-                + "&subject=100%25%20sicher%3F&body=Zeile%0D%0A%3CSchl%FCssel%3E", mail.Send));
+                + "&subject=100%25%20sicher%20%26%20gut%3F&body=Zeile%0D%0A%3CSchl%FCssel%3E", mail.Send));
         }
 
         [Test]

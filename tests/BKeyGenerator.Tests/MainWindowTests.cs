@@ -245,6 +245,19 @@ namespace BKeyGenerator.Tests
         }
 
         [Test]
+        public void Job11_Save_FailedSaveKeepsListChanged()
+        {
+            // A folder can't be written as a file: Save shows the error and the list stays unsaved.
+            Settings.Default.LastFileName = Folder;
+            Adopt("abc");
+
+            OnDialog(delegate(Form error) { error.DialogResult = DialogResult.OK; });
+            Menu("menSave").PerformClick();
+
+            Assert.IsTrue(Menu("menSave").Enabled);
+        }
+
+        [Test]
         public void Job12_Copy_PutsKeyWithNulAsSpaceOnClipboard()
         {
             // The MD5 of "ai" holds a zero byte, which the Text format gives as NUL.
@@ -386,6 +399,11 @@ namespace BKeyGenerator.Tests
 
             OnDialog(delegate(Form question) { question.DialogResult = DialogResult.Cancel; });
             Menu("menClose").PerformClick();
+            Assert.IsTrue(_window.Visible);
+
+            // Closing through the title bar asks too.
+            OnDialog(delegate(Form question) { question.DialogResult = DialogResult.Cancel; });
+            _window.Close();
             Assert.IsTrue(_window.Visible);
 
             OnDialog(delegate(Form question) { question.DialogResult = DialogResult.No; });
