@@ -12,7 +12,7 @@ namespace BKeyGenerator
     /// </summary>
     public class EmailDialog : Form
     {
-        #region #ô Private instance variables
+        #region Private instance variables
         private IContainer components;
         private Toolbox.BButton btnOK;
         private Toolbox.BButton btnCancel;
@@ -28,7 +28,7 @@ namespace BKeyGenerator
 
         #endregion
 
-        #region #ó EmailDialog - Class initialize
+        #region EmailDialog - Class initialize
 
         /// <summary>
         /// Füllt die Felder mit den Vorgaben aus den Optionen und hängt den Schlüssel in einer
@@ -48,7 +48,7 @@ namespace BKeyGenerator
 
         #endregion
 
-        #region #õ Méthod private instance methods
+        #region Private instance methods
         #region -- private void InitializeComponent()
 
         private void InitializeComponent()

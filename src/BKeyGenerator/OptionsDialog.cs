@@ -14,7 +14,7 @@ namespace BKeyGenerator
     /// </summary>
     public class OptionsDialog : Form
     {
-        #region #ô Private instance variables
+        #region Private instance variables
         private IContainer components;
         private Toolbox.BButton btnOK;
         private Toolbox.BButton btnCancel;
@@ -81,13 +81,13 @@ namespace BKeyGenerator
 
         #endregion
 
-        #region #ò Protected instance variables
+        #region Protected instance variables
 
         protected Toolbox.BRadioGroup rgrNumLength;
 
         #endregion
 
-        #region #ó OptionsDialog - Class initialize
+        #region OptionsDialog - Class initialize
 
         public OptionsDialog()
         {
@@ -97,7 +97,7 @@ namespace BKeyGenerator
 
         #endregion
 
-        #region #õ Méthod private instance methods
+        #region Private instance methods
         #region -- private void InitializeComponent()
 
         private void InitializeComponent()
