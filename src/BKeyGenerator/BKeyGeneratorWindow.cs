@@ -810,7 +810,7 @@ namespace BKeyGenerator {
             this.lsvMainList.TabIndex = 4;
             this.lsvMainList.UseCompatibleStateImageBehavior = false;
             this.lsvMainList.View = System.Windows.Forms.View.Details;
-            this.lsvMainList.Resize += new System.EventHandler(this.ltvMainList_Resize);
+            this.lsvMainList.Resize += new System.EventHandler(this.lsvMainList_Resize);
             this.lsvMainList.SelectedIndexChanged += new System.EventHandler(this.lsvMainList_SelectedIndexChanged);
             // 
             // colMethod
@@ -1231,12 +1231,12 @@ namespace BKeyGenerator {
             String text = this.txtText.Text.Trim();
             if (text != "") {
                 BKeyItemType type = this.CurrentKeyType;
-                BKeyCryptoType crype = this.CurrentMethodType;
-                String key = Crypting.GetKey(text, type, crype);
+                BKeyCryptoType crypt = this.CurrentMethodType;
+                String key = Crypting.GetKey(text, type, crypt);
 
                 // The first column holds the method name and ImageKey the format name.
                 // menOptions_Click and lsvMainList_SelectedIndexChanged parse both back.
-                this.lsvMainList.Items.Add(new ListViewItem(new String[] { crype.ToString(), text, key }, type.ToString()));
+                this.lsvMainList.Items.Add(new ListViewItem(new String[] { crypt.ToString(), text, key }, type.ToString()));
 
                 this._isUpdated = true;
                 this.SetMenu();
@@ -1252,12 +1252,12 @@ namespace BKeyGenerator {
             String text = this.txtText.Text.Trim();
             if ((item != null) && (text != "")) {
                 BKeyItemType type = this.CurrentKeyType;
-                BKeyCryptoType crype = this.CurrentMethodType;
-                item.Text = crype.ToString();
+                BKeyCryptoType crypt = this.CurrentMethodType;
+                item.Text = crypt.ToString();
                 // The trimmed text is stored, and the key is recomputed with the current format
                 // and method rather than copied from txtKey.
                 item.SubItems[1].Text = text;
-                item.SubItems[2].Text = Crypting.GetKey(text, type, crype);
+                item.SubItems[2].Text = Crypting.GetKey(text, type, crypt);
                 item.ImageKey = type.ToString();
 
                 this._isUpdated = true;
@@ -1382,9 +1382,9 @@ namespace BKeyGenerator {
                 foreach (ListViewItem item in this.lsvMainList.Items) {
                     // Format and method are read back from ImageKey and the first column, so every
                     // row is recomputed with its own settings, not the current selection.
-                    BKeyItemType type1 = (BKeyItemType)Enum.Parse(typeof(BKeyItemType), item.ImageKey);
-                    BKeyCryptoType type2 = (BKeyCryptoType)Enum.Parse(typeof(BKeyCryptoType), item.Text);
-                    item.SubItems[2].Text = Crypting.GetKey(item.SubItems[1].Text, type1, type2);
+                    BKeyItemType type = (BKeyItemType)Enum.Parse(typeof(BKeyItemType), item.ImageKey);
+                    BKeyCryptoType crypt = (BKeyCryptoType)Enum.Parse(typeof(BKeyCryptoType), item.Text);
+                    item.SubItems[2].Text = Crypting.GetKey(item.SubItems[1].Text, type, crypt);
                 }
 
                 string text = this.txtText.Text.Trim();
@@ -1440,8 +1440,8 @@ namespace BKeyGenerator {
 
                 // ImageKey holds the format name as written by menAdopt_Click and
                 // menReplace_Click. Enum.Parse throws if it is not a BKeyItemType name.
-                BKeyItemType type1 = (BKeyItemType)Enum.Parse(typeof(BKeyItemType), item.ImageKey);
-                switch (type1) {
+                BKeyItemType type = (BKeyItemType)Enum.Parse(typeof(BKeyItemType), item.ImageKey);
+                switch (type) {
                     case BKeyItemType.Text: {
                             this.menText.PerformClick();
                             break;
@@ -1468,10 +1468,10 @@ namespace BKeyGenerator {
                         }
                 }
 
-                // The row's Text holds the method name from crype.ToString(), so it parses back to
+                // The row's Text holds the method name from crypt.ToString(), so it parses back to
                 // the same BKeyCryptoType. Any other text makes Enum.Parse throw.
-                BKeyCryptoType type2 = (BKeyCryptoType)Enum.Parse(typeof(BKeyCryptoType), item.Text);
-                switch (type2) {
+                BKeyCryptoType crypt = (BKeyCryptoType)Enum.Parse(typeof(BKeyCryptoType), item.Text);
+                switch (crypt) {
                     case BKeyCryptoType.MD5: {
                             this.menMD5.PerformClick();
                             break;
@@ -1496,7 +1496,7 @@ namespace BKeyGenerator {
         /// <summary>
         /// Ändert die Spaltenbreite, um die gesamte Breite auszunutzen.
         /// </summary>
-        private void ltvMainList_Resize(object sender, EventArgs e) {
+        private void lsvMainList_Resize(object sender, EventArgs e) {
             // The method column keeps its width. The remaining width is split one third to text
             // and two thirds to key, with the division remainder going to the key. Example: 658 -
             // 58 = 600 gives 200 and 400.

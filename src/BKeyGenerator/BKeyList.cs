@@ -68,11 +68,11 @@ namespace BKeyGenerator
 					xml.PreserveWhitespace = true;
 					xml.Load(xmlread.BaseStream);
 					list.Items.Clear();
-					foreach (XmlNode list1 in xml.ChildNodes)
+					foreach (XmlNode root in xml.ChildNodes)
 					{
-						if (string.Compare(list1.Name, "List", true) == 0)
+						if (string.Compare(root.Name, "List", true) == 0)
 						{
-							foreach (XmlNode item in list1.ChildNodes)
+							foreach (XmlNode item in root.ChildNodes)
 							{
 								if (string.Compare(item.Name, "Item", true) == 0)
 								{
