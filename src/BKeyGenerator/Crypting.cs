@@ -139,7 +139,7 @@ namespace BKeyGenerator
 
             for (int i=0;i<array.Length;i++)
             {
-                result.Append(Convert.ToInt32(Convert.ToString(Convert.ToInt32(array[i]),8)).ToString(format));
+                result.Append(Convert.ToInt32(Convert.ToString(array[i],8)).ToString(format));
                 if (maskactivate && i<array.Length-1 && format=="0")
                     result.Append(separator);
             }

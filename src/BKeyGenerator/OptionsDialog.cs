@@ -1050,7 +1050,6 @@ namespace BKeyGenerator
             cmbHexSeparator.Items.AddRange(Sep);
             cmbNumSeparator.Items.AddRange(Sep);
             cmbOctSeparator.Items.AddRange(Sep);
-            string M;
 
             //... Kopiere die derzeitigen globalen Werte in die Userevariablen ...
             txtAESPassword.Text = Settings.Default.AESPassword;
@@ -1071,22 +1070,19 @@ namespace BKeyGenerator
             nudHexDistanceSeparator.Value = Settings.Default.HexDistanceSeparator;
             // The combo is selected by setting its display text. It must match the text an item
             // shows for the stored separator.
-            M = Seperators.GetSeperator(Settings.Default.HexSeparator);
-            cmbHexSeparator.Text = M;
+            cmbHexSeparator.Text = Seperators.GetSeperator(Settings.Default.HexSeparator);
 
             // This index also selects the preview format. It must stay within 0..4, the five
             // entries of the Formats array.
             rgrNumLength.SelectedIndex = Settings.Default.NumLength;
             ckbNumMaskActivate.Checked = Settings.Default.NumMaskActivate;
             nudNumDistanceSeparator.Value = Settings.Default.NumDistanceSeparator;
-            M = Seperators.GetSeperator(Settings.Default.NumSeparator);
-            cmbNumSeparator.Text = M;
+            cmbNumSeparator.Text = Seperators.GetSeperator(Settings.Default.NumSeparator);
 
             rgrOctLength.SelectedIndex = Settings.Default.OctLength;
             ckbOctMaskActivate.Checked = Settings.Default.OctMaskActivate;
             nudOctDistanceSeparator.Value = Settings.Default.OctDistanceSeparator;
-            M = Seperators.GetSeperator(Settings.Default.OctSeparator);
-            cmbOctSeparator.Text = M;
+            cmbOctSeparator.Text = Seperators.GetSeperator(Settings.Default.OctSeparator);
 
             #endregion
         }
